@@ -217,7 +217,7 @@ namespace ixtaZa
             this.m_pCB_Notification.Size = new System.Drawing.Size(100, 20);
             this.m_pCB_Notification.TabIndex = 2;
             this.m_pCB_Notification.Text = "Enable";
-            this.m_pCB_Notification.CheckStateChanged += new System.EventHandler(this.m_pCB_Notification_CheckStateChanged);
+            this.m_pCB_Notification.CheckedChanged += new System.EventHandler(this.m_pCB_Notification_CheckStateChanged);
             // 
             // label15
             // 
@@ -313,7 +313,7 @@ namespace ixtaZa
             this.m_pCB_Color_WhatEnable.Size = new System.Drawing.Size(100, 20);
             this.m_pCB_Color_WhatEnable.TabIndex = 44;
             this.m_pCB_Color_WhatEnable.Text = "Enable";
-            this.m_pCB_Color_WhatEnable.CheckStateChanged += new System.EventHandler(this.m_pCB_Color_WhatEnable_CheckStateChanged);
+            this.m_pCB_Color_WhatEnable.CheckedChanged += new System.EventHandler(this.m_pCB_Color_WhatEnable_CheckStateChanged);
             // 
             // m_pCB_Color_What
             // 
@@ -391,7 +391,7 @@ namespace ixtaZa
             this.m_pCB_Grayscale.Size = new System.Drawing.Size(100, 20);
             this.m_pCB_Grayscale.TabIndex = 16;
             this.m_pCB_Grayscale.Text = "Grayscale";
-            this.m_pCB_Grayscale.CheckStateChanged += new System.EventHandler(this.m_pCB_Grayscale_CheckStateChanged);
+            this.m_pCB_Grayscale.CheckedChanged += new System.EventHandler(this.m_pCB_Grayscale_CheckStateChanged);
             // 
             // m_pTB_Hue
             // 
@@ -677,7 +677,7 @@ namespace ixtaZa
             this.m_pCB_ItalicFont.Size = new System.Drawing.Size(100, 20);
             this.m_pCB_ItalicFont.TabIndex = 12;
             this.m_pCB_ItalicFont.Text = "Italic";
-            this.m_pCB_ItalicFont.CheckStateChanged += new System.EventHandler(this.m_pCB_ItalicFont_CheckStateChanged);
+            this.m_pCB_ItalicFont.CheckedChanged += new System.EventHandler(this.m_pCB_ItalicFont_CheckStateChanged);
             // 
             // m_pTL_Font_Softreset
             // 
@@ -704,7 +704,7 @@ namespace ixtaZa
             this.m_pCB_BoldFont.Size = new System.Drawing.Size(100, 20);
             this.m_pCB_BoldFont.TabIndex = 6;
             this.m_pCB_BoldFont.Text = "Bold";
-            this.m_pCB_BoldFont.CheckStateChanged += new System.EventHandler(this.m_pCB_BoldFont_CheckStateChanged);
+            this.m_pCB_BoldFont.CheckedChanged += new System.EventHandler(this.m_pCB_BoldFont_CheckStateChanged);
             // 
             // m_pCB_Font
             // 
