@@ -161,6 +161,7 @@ namespace ixtaZa
         public Form1()
         {
             InitializeComponent();
+            showPanel("SMS");
 
             // SMS
             m_MI_SMS_Click_init();
@@ -179,7 +180,6 @@ namespace ixtaZa
                         m_pTL_Company.Text = ((System.Reflection.AssemblyCompanyAttribute)attr).Company;
                 }
             }
-            showPanel("SMS");
         }
 
         /// <summary>
@@ -767,6 +767,9 @@ namespace ixtaZa
                     regKeyOEM.GetValue("SMSInboxThreadingDisabled", 0).ToString().Equals("0");
 
 
+                // check SMS Notification, before the radio buttons: their handlers close their own
+                // writable handle on this key, and under Mono that ends regKey as well.
+                m_pCB_Notification.Checked = regKey.GetValue("SMSNoSentMsg", 0).ToString().Equals("0");
                 if (rb_StandardEnabled)
                 {
                     m_pPB_SMS_Threaded.Checked = true;
@@ -777,9 +780,6 @@ namespace ixtaZa
                     m_pPB_SMS_Standard.Checked = true;
                     m_pPB_SMS_Threaded.Checked = false;
                 }
-
-                // check SMS Notification
-                m_pCB_Notification.Checked = regKey.GetValue("SMSNoSentMsg", 0).ToString().Equals("0");
 
                 regKeyOEM.Close();
                 regKey.Close();
@@ -840,7 +840,7 @@ namespace ixtaZa
 
         private void m_pCB_Notification_CheckStateChanged(object sender, EventArgs e)
         {
-            RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(
+            RegistryKey regKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(
                 "Software\\Microsoft\\Inbox\\Settings", true);
             if (regKey == null)
             {
