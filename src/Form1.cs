@@ -255,7 +255,7 @@ namespace ixtaZa
                 return -1;
             #endregion
 
-            Bitmap wallpaper = new Bitmap("\\Windows\\" + base_filenames[filenamePos] + extensions[extensionPos]);
+            Bitmap wallpaper = new Bitmap("\\windows\\" + base_filenames[filenamePos] + extensions[extensionPos]);
             // use grayscale hue as crude estimation
             int[] grayscale = new int[496];
             if (wallpaper != null)
