@@ -34,6 +34,7 @@ namespace ixtaZa
             Array.Sort(files);
             currentDir = dir;
             Text = dir;
+            m_pLB_Files.BeginUpdate();
             m_pLB_Files.Items.Clear();
             if (Directory.GetParent(dir) != null)
                 m_pLB_Files.Items.Add("..");
@@ -41,6 +42,7 @@ namespace ixtaZa
                 m_pLB_Files.Items.Add(Path.GetFileName(d) + Path.DirectorySeparatorChar);
             foreach (string f in files)
                 m_pLB_Files.Items.Add(Path.GetFileName(f));
+            m_pLB_Files.EndUpdate();
         }
 
         private void m_MI_OK_Click(object sender, EventArgs e)
