@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -15,7 +14,7 @@ namespace ixtaZa.Tests
 
         static object BaseHue()
         {
-            return Read(Registry.LocalMachine, Color, "BaseHue");
+            return Hklm(Color, "BaseHue");
         }
 
         void OpenColor()
@@ -108,7 +107,7 @@ namespace ixtaZa.Tests
             C<ComboBox>("m_pCB_Color_What").SelectedItem = "Today Items";
             Assert.True(C<CheckBox>("m_pCB_Grayscale").Checked);
             Assert.Equal(255, C<TrackBar>("m_pTB_Hue").Value);
-            Assert.Equal(0, Read(Registry.LocalMachine, Color, "4"));
+            Assert.Equal(0, Hklm(Color, "4"));
         }
 
         [Theory]

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -49,6 +48,16 @@ namespace ixtaZa.Tests
         {
             using (RegistryKey k = root.OpenSubKey(key))
                 return k == null ? null : k.GetValue(name);
+        }
+
+        public static object Hklm(string key, string name)
+        {
+            return Read(Registry.LocalMachine, key, name);
+        }
+
+        public static object Hkcu(string key, string name)
+        {
+            return Read(Registry.CurrentUser, key, name);
         }
 
         public static T Get<T>(object form, string name)

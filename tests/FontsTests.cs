@@ -17,11 +17,6 @@ namespace ixtaZa.Tests
             return C<ComboBox>("m_pCB_Font").Items.Cast<string>().First(n => n != "Tahoma");
         }
 
-        static object Hklm(string key, string name)
-        {
-            return Read(Registry.LocalMachine, key, name);
-        }
-
         [Fact]
         public void FamilyBoldAndItalicAreStoredAndShown()
         {

@@ -9,11 +9,6 @@ namespace ixtaZa.Tests
     {
         const string Settings = @"Software\Microsoft\Inbox\Settings";
 
-        static object Hkcu(string key, string name)
-        {
-            return Read(Registry.CurrentUser, key, name);
-        }
-
         [Fact]
         public void ModeIsStoredAndTextSizeShowsOnlyWhenThreaded()
         {

@@ -11,11 +11,6 @@ namespace ixtaZa.Tests
     {
         const string Keys = @"Software\Microsoft\Today\Keys";
 
-        static object Hkcu(string key, string name)
-        {
-            return Read(Registry.CurrentUser, key, name);
-        }
-
         void OpenSoftkeys()
         {
             Open();
