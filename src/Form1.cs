@@ -862,7 +862,9 @@ namespace ixtaZa
 
         /// <summary>
         /// Softkeys live under HKCU Today\Keys, with subkey "112" for left and "113" for right. The
-        /// default value holds the label and "Open" holds the program path.
+        /// default value holds the label and "Open" holds the program path. The path is read first:
+        /// a label that changes saves the softkey, and under Mono closing that write ends the key
+        /// read here.
         /// </summary>
         private void m_MI_Softkeys_Click_init()
         {
@@ -876,16 +878,16 @@ namespace ixtaZa
                 RegistryKey regKeyLeft = regKeyKeys.OpenSubKey("112", true);
                 if (regKeyLeft != null)
                 {
-                    m_pTE_LabelLeft.Text = regKeyLeft.GetValue("", "").ToString();
                     m_pTE_FileLeft.Text = regKeyLeft.GetValue("Open", "").ToString();
+                    m_pTE_LabelLeft.Text = regKeyLeft.GetValue("", "").ToString();
                     regKeyLeft.Close();
                 }
 
                 RegistryKey regKeyRight = regKeyKeys.OpenSubKey("113", true);
                 if (regKeyRight != null)
                 {
-                    m_pTE_LabelRight.Text = regKeyRight.GetValue("", "").ToString();
                     m_pTE_FileRight.Text = regKeyRight.GetValue("Open", "").ToString();
+                    m_pTE_LabelRight.Text = regKeyRight.GetValue("", "").ToString();
                     regKeyRight.Close();
                 }
 

@@ -102,6 +102,10 @@ namespace ixtaZa.Tests
             Assert.Equal(file, C<TextBox>("m_pTE_FileLeft").Text);
             Assert.Equal("Left", Hkcu(Keys + @"\112", ""));
             Assert.Equal(file, Hkcu(Keys + @"\112", "Open"));
+
+            Menu("m_MI_Softkeys");
+            Assert.Equal("Left", C<TextBox>("m_pTE_LabelLeft").Text);
+            Assert.Equal(file, C<TextBox>("m_pTE_FileLeft").Text);
         }
     }
 }
