@@ -327,7 +327,7 @@ namespace ixtaZa
             // saturation.
             double t2 = 0.0;
 
-            switch (i)
+            switch (i % 6)
             {
                 case 0:
                     t[0] = val2;

@@ -120,6 +120,10 @@ namespace ixtaZa.Tests
             C<ComboBox>("m_pCB_Color_What").SelectedItem = element;
             C<CheckBox>("m_pCB_Color_WhatEnable").Checked = true;
             C<CheckBox>("m_pCB_Grayscale").Checked = false;
+            C<TrackBar>("m_pTB_Hue").Value = 0;
+            C<TrackBar>("m_pTB_ColorIntensity").Value = 128;
+            Assert.Equal(128, Read(root, key, name));
+            Assert.Equal(System.Drawing.Color.FromArgb(128, 0, 0), C<PictureBox>("m_pPB_Color_Indicator").BackColor);
             C<TrackBar>("m_pTB_Hue").Value = 239;
             C<TrackBar>("m_pTB_ColorIntensity").Value = 51;
             Assert.Equal(51, Read(root, key, name));
