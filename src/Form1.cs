@@ -489,6 +489,11 @@ namespace ixtaZa
                 {
                     hue = 1;
                 }
+                catch (OverflowException)
+                {
+                    // too large for Int16: clamped below like any out-of-range number
+                    hue = m_pTE_Hue.Text.Contains("-") ? 0 : 256;
+                }
             }
 
             // everything okay, set registry
@@ -1114,7 +1119,7 @@ namespace ixtaZa
             }
             
             
-            m_pCB_Font.SelectedItem = font.name;
+            m_pCB_Font.Text = font.name;
             // A weight above 500 counts as bold. Writes use 800 for bold and 400 for regular.
             m_pCB_BoldFont.Checked = font.width > 500 ? true : false;
             m_pCB_ItalicFont.Checked = font.italic;
@@ -1124,7 +1129,7 @@ namespace ixtaZa
         private void updateExampleText()
         {
             // update example text
-            m_pL_Example.Font = new Font(m_pCB_Font.SelectedItem.ToString(), 11f,
+            m_pL_Example.Font = new Font(m_pCB_Font.Text, 11f,
                 (m_pCB_BoldFont.Checked ? FontStyle.Bold : 0) |
                 (m_pCB_ItalicFont.Checked ? FontStyle.Italic : 0));
         }

@@ -48,6 +48,10 @@ namespace ixtaZa.Tests
             Assert.Equal(new object[] { 257, 238 }, new object[] { BaseHue(), slider.Value });
             value.Text = "abc";
             Assert.Equal(new object[] { 257, 238 }, new object[] { BaseHue(), slider.Value });
+            value.Text = "40000";
+            Assert.Equal(new object[] { 495, 0 }, new object[] { BaseHue(), slider.Value });
+            value.Text = "-40000";
+            Assert.Equal(new object[] { 257, 238 }, new object[] { BaseHue(), slider.Value });
             value.Text = "500";
             Assert.Equal(new object[] { 495, 0 }, new object[] { BaseHue(), slider.Value });
 

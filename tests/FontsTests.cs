@@ -52,6 +52,22 @@ namespace ixtaZa.Tests
         }
 
         [Fact]
+        public void AStoredFontThatIsNotInstalledIsShownAndKept()
+        {
+            using (RegistryKey k = Registry.LocalMachine.OpenSubKey(SysFnt, true))
+                k.SetValue("Nm", "Frutiger Mobile");
+            OpenFonts();
+            ComboBox what = C<ComboBox>("m_pCB_WhatFont");
+            what.SelectedItem = "Menu Bar";
+            what.SelectedItem = "System";
+
+            Assert.Equal("Frutiger Mobile", C<ComboBox>("m_pCB_Font").Text);
+            Assert.Equal("Frutiger Mobile", Hklm(SysFnt, "Nm"));
+            C<CheckBox>("m_pCB_BoldFont").Checked = true;
+            Assert.Equal(new object[] { "Frutiger Mobile", 800 }, new[] { Hklm(SysFnt, "Nm"), Hklm(SysFnt, "Wt") });
+        }
+
+        [Fact]
         public void AliasMapsTahomaAndRewritesArialAndSansSerifOnly()
         {
             string family = OpenFonts();
