@@ -200,6 +200,7 @@ namespace ixtaZa
                     string[] parts = skin.Split(new char[] { '\\' });
                     skinName = parts[parts.Length - 1];
                 }
+                key.Close();
             }
             return skinName;
         }
@@ -267,6 +268,7 @@ namespace ixtaZa
                     {
                         grayscale[hueFromRgb(wallpaper.GetPixel(x, y)).h]++;
                     }
+                wallpaper.Dispose();
             }
             else
                 return -1;
@@ -542,6 +544,7 @@ namespace ixtaZa
                 iHuePos -= (iHuePos > 255 ? 255 : 0);
                 m_pTE_Hue.Text = iHuePos.ToString();
             }
+            regKeyHues.Close();
         }
 
         /// <summary>
@@ -944,7 +947,12 @@ namespace ixtaZa
             string file = whichOne.Equals("left") ?
                 m_pTE_FileLeft.Text : m_pTE_FileRight.Text;
             if (file == "")
+            {
+                if (regKeyKeys != null)
+                    regKeyKeys.Close();
+                regKey.Close();
                 return;
+            }
 
             if (regKeyKeys == null)
                 regKeyKeys = regKey.CreateSubKey("Keys");
