@@ -20,21 +20,21 @@ namespace ixtaZa
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
             this.m_mMI_Exit = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
+            this.m_MI_Settings = new System.Windows.Forms.MenuItem();
             this.m_MI_SMS = new System.Windows.Forms.MenuItem();
             this.m_MI_Softkeys = new System.Windows.Forms.MenuItem();
             this.m_MI_Fonts = new System.Windows.Forms.MenuItem();
             this.m_MI_Color = new System.Windows.Forms.MenuItem();
             this.menuItem3 = new System.Windows.Forms.MenuItem();
-            this.menuItem4 = new System.Windows.Forms.MenuItem();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
+            this.m_MI_About = new System.Windows.Forms.MenuItem();
+            this.m_MI_Quit = new System.Windows.Forms.MenuItem();
             this.m_pPanel_SMS = new System.Windows.Forms.Panel();
             this.m_pL_SMS_TextSize_2 = new System.Windows.Forms.Label();
             this.m_pL_SMS_TextSize_1 = new System.Windows.Forms.Label();
             this.m_pTB_SMS_TextSize = new System.Windows.Forms.TrackBar();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.m_pCB_Notification = new System.Windows.Forms.CheckBox();
-            this.label15 = new System.Windows.Forms.Label();
+            this.m_pL_SMS_TextSize = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.m_pPB_SMS_Standard = new System.Windows.Forms.RadioButton();
@@ -101,23 +101,23 @@ namespace ixtaZa
             // mainMenu1
             // 
             this.mainMenu1.MenuItems.Add(this.m_mMI_Exit);
-            this.mainMenu1.MenuItems.Add(this.menuItem2);
+            this.mainMenu1.MenuItems.Add(this.m_MI_Settings);
             // 
             // m_mMI_Exit
             // 
             this.m_mMI_Exit.Text = "Exit";
             this.m_mMI_Exit.Click += new System.EventHandler(this.m_mMI_Exit_Click);
             // 
-            // menuItem2
+            // m_MI_Settings
             // 
-            this.menuItem2.MenuItems.Add(this.m_MI_SMS);
-            this.menuItem2.MenuItems.Add(this.m_MI_Softkeys);
-            this.menuItem2.MenuItems.Add(this.m_MI_Fonts);
-            this.menuItem2.MenuItems.Add(this.m_MI_Color);
-            this.menuItem2.MenuItems.Add(this.menuItem3);
-            this.menuItem2.MenuItems.Add(this.menuItem4);
-            this.menuItem2.MenuItems.Add(this.menuItem1);
-            this.menuItem2.Text = "Settings+";
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_SMS);
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_Softkeys);
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_Fonts);
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_Color);
+            this.m_MI_Settings.MenuItems.Add(this.menuItem3);
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_About);
+            this.m_MI_Settings.MenuItems.Add(this.m_MI_Quit);
+            this.m_MI_Settings.Text = "Settings+";
             // 
             // m_MI_SMS
             // 
@@ -143,15 +143,15 @@ namespace ixtaZa
             // 
             this.menuItem3.Text = "-";
             // 
-            // menuItem4
+            // m_MI_About
             // 
-            this.menuItem4.Text = "About...";
-            this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
+            this.m_MI_About.Text = "About...";
+            this.m_MI_About.Click += new System.EventHandler(this.m_MI_About_Click);
             // 
-            // menuItem1
+            // m_MI_Quit
             // 
-            this.menuItem1.Text = "Quit";
-            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
+            this.m_MI_Quit.Text = "Quit";
+            this.m_MI_Quit.Click += new System.EventHandler(this.m_MI_Quit_Click);
             // 
             // m_pPanel_SMS
             // 
@@ -160,7 +160,7 @@ namespace ixtaZa
             this.m_pPanel_SMS.Controls.Add(this.m_pTB_SMS_TextSize);
             this.m_pPanel_SMS.Controls.Add(this.pictureBox1);
             this.m_pPanel_SMS.Controls.Add(this.m_pCB_Notification);
-            this.m_pPanel_SMS.Controls.Add(this.label15);
+            this.m_pPanel_SMS.Controls.Add(this.m_pL_SMS_TextSize);
             this.m_pPanel_SMS.Controls.Add(this.label2);
             this.m_pPanel_SMS.Controls.Add(this.label1);
             this.m_pPanel_SMS.Controls.Add(this.m_pPB_SMS_Standard);
@@ -219,15 +219,15 @@ namespace ixtaZa
             this.m_pCB_Notification.Text = "Enable";
             this.m_pCB_Notification.CheckedChanged += new System.EventHandler(this.m_pCB_Notification_CheckStateChanged);
             // 
-            // label15
+            // m_pL_SMS_TextSize
             // 
-            this.label15.Enabled = false;
-            this.label15.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold);
-            this.label15.Location = new System.Drawing.Point(16, 147);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(193, 20);
-            this.label15.Text = "Text Size";
-            this.label15.Visible = false;
+            this.m_pL_SMS_TextSize.Enabled = false;
+            this.m_pL_SMS_TextSize.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Bold);
+            this.m_pL_SMS_TextSize.Location = new System.Drawing.Point(16, 147);
+            this.m_pL_SMS_TextSize.Name = "m_pL_SMS_TextSize";
+            this.m_pL_SMS_TextSize.Size = new System.Drawing.Size(193, 20);
+            this.m_pL_SMS_TextSize.Text = "Text Size";
+            this.m_pL_SMS_TextSize.Visible = false;
             // 
             // label2
             // 
@@ -777,7 +777,7 @@ namespace ixtaZa
 
         private System.Windows.Forms.MainMenu mainMenu1;
         private System.Windows.Forms.MenuItem m_mMI_Exit;
-        private System.Windows.Forms.MenuItem menuItem2;
+        private System.Windows.Forms.MenuItem m_MI_Settings;
         private System.Windows.Forms.MenuItem m_MI_SMS;
         private System.Windows.Forms.MenuItem m_MI_Fonts;
         private System.Windows.Forms.MenuItem m_MI_Color;
@@ -786,7 +786,7 @@ namespace ixtaZa
         private System.Windows.Forms.RadioButton m_pPB_SMS_Threaded;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.MenuItem menuItem3;
-        private System.Windows.Forms.MenuItem menuItem4;
+        private System.Windows.Forms.MenuItem m_MI_About;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox m_pCB_Notification;
         private System.Windows.Forms.PictureBox pictureBox1;
@@ -826,7 +826,7 @@ namespace ixtaZa
         private System.Windows.Forms.Label m_pL_Example;
         private System.Windows.Forms.Label m_pTL_Font_Softreset;
         private System.Windows.Forms.CheckBox m_pCB_ItalicFont;
-        private System.Windows.Forms.MenuItem menuItem1;
+        private System.Windows.Forms.MenuItem m_MI_Quit;
         private System.Windows.Forms.PictureBox pictureBox5;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.Label m_pTL_Title;
@@ -844,7 +844,7 @@ namespace ixtaZa
         private System.Windows.Forms.PictureBox pictureBox7;
         private System.Windows.Forms.TrackBar m_pTB_ColorIntensity;
         private System.Windows.Forms.PictureBox m_pPB_Color_Indicator;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label m_pL_SMS_TextSize;
         private System.Windows.Forms.TrackBar m_pTB_SMS_TextSize;
         private System.Windows.Forms.Label m_pL_SMS_TextSize_2;
         private System.Windows.Forms.Label m_pL_SMS_TextSize_1;

@@ -754,7 +754,7 @@ namespace ixtaZa
             if (regKey == null)
             {
                 showPanel("Softkeys");
-                menuItem2.MenuItems.Remove(m_MI_SMS);
+                m_MI_Settings.MenuItems.Remove(m_MI_SMS);
             }
             else
             {
@@ -801,7 +801,7 @@ namespace ixtaZa
         {
             bool visibility = !m_pPB_SMS_Standard.Checked;
 
-            label15.Visible = visibility;
+            m_pL_SMS_TextSize.Visible = visibility;
             m_pTB_SMS_TextSize.Visible = visibility;
             m_pL_SMS_TextSize_1.Visible = visibility;
             m_pL_SMS_TextSize_2.Visible = visibility;
@@ -1228,12 +1228,12 @@ namespace ixtaZa
         }
         #endregion
 
-        private void menuItem1_Click(object sender, EventArgs e)
+        private void m_MI_Quit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
 
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void m_MI_About_Click(object sender, EventArgs e)
         {
             showPanel("About");
         }

@@ -20,7 +20,7 @@ namespace ixtaZa.Tests
             C<RadioButton>("m_pPB_SMS_Threaded").Checked = true;
             Assert.Equal(0, Hkcu(Settings + @"\OEM", "SMSInboxThreadingDisabled"));
             Assert.True(C<TrackBar>("m_pTB_SMS_TextSize").Visible);
-            Assert.True(C<Label>("label15").Visible);
+            Assert.True(C<Label>("m_pL_SMS_TextSize").Visible);
         }
 
         [Fact]
@@ -54,7 +54,7 @@ namespace ixtaZa.Tests
             Open();
             Assert.True(C<Panel>("m_pPanel_Softkeys").Visible);
             Assert.False(C<Panel>("m_pPanel_SMS").Visible);
-            Assert.DoesNotContain(C<MenuItem>("m_MI_SMS"), C<MenuItem>("menuItem2").MenuItems.Cast<MenuItem>());
+            Assert.DoesNotContain(C<MenuItem>("m_MI_SMS"), C<MenuItem>("m_MI_Settings").MenuItems.Cast<MenuItem>());
         }
     }
 }

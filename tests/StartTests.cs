@@ -7,7 +7,7 @@ namespace ixtaZa.Tests
     {
         [Theory]
         [InlineData("m_mMI_Exit")]
-        [InlineData("menuItem1")]
+        [InlineData("m_MI_Quit")]
         public void OpensOnSmsAndEndsOnExitOrQuit(string item)
         {
             bool smsShown = false;
@@ -29,7 +29,7 @@ namespace ixtaZa.Tests
         public void AboutShowsTheAssemblyTexts()
         {
             Open();
-            Menu("menuItem4");
+            Menu("m_MI_About");
             Assert.True(C<Panel>("m_pPanel_About").Visible);
             Assert.Equal("Settings+", C<Label>("m_pTL_Title").Text);
             Assert.Equal("v0.1b", C<Label>("m_pTL_Version").Text);
