@@ -140,13 +140,13 @@ namespace ixtaZa
         private class tFont
         {
             public string name;
-            public int width;
+            public int weight;
             public bool italic;
 
-            public tFont(string name, int width, bool italic)
+            public tFont(string name, int weight, bool italic)
             {
                 this.name = name;
-                this.width = width;
+                this.weight = weight;
                 this.italic = italic;
             }
         }
@@ -258,7 +258,7 @@ namespace ixtaZa
 
             Bitmap wallpaper = new Bitmap("\\windows\\" + base_filenames[filenamePos] + extensions[extensionPos]);
             // use grayscale hue as crude estimation
-            int[] grayscale = new int[496];
+            int[] histogram = new int[496];
             if (wallpaper != null)
             {
                 // Only every second pixel on each axis is sampled, so about a quarter of the
@@ -266,7 +266,7 @@ namespace ixtaZa
                 for (int x = 0; x < wallpaper.Width; x += 2)
                     for (int y = 0; y < wallpaper.Height; y += 2)
                     {
-                        grayscale[hueFromRgb(wallpaper.GetPixel(x, y)).h]++;
+                        histogram[hueFromRgb(wallpaper.GetPixel(x, y)).h]++;
                     }
                 wallpaper.Dispose();
             }
@@ -276,9 +276,9 @@ namespace ixtaZa
             int max = 0;
 
             // On a tie the lowest index is kept, because the comparison is strict.
-            for (int i = 0; i < grayscale.Length; i++)
+            for (int i = 0; i < histogram.Length; i++)
             {
-                if (grayscale[max] < grayscale[i])
+                if (histogram[max] < histogram[i])
                     max = i;
             }
             return max;
@@ -1055,12 +1055,12 @@ namespace ixtaZa
         {
             tFont font = new tFont("Tahoma", 400, false);
 
-            RegistryKey regKeySYSFNT;
-            regKeySYSFNT = Registry.LocalMachine.OpenSubKey(regKey);
-            font.name = regKeySYSFNT.GetValue("Nm", "Tahoma").ToString();
-            font.width = Convert.ToInt16(regKeySYSFNT.GetValue("Wt", 400).ToString());
-            font.italic = Convert.ToInt16(regKeySYSFNT.GetValue("It", 0).ToString()) == 1;
-            regKeySYSFNT.Close();
+            RegistryKey regKeyFont;
+            regKeyFont = Registry.LocalMachine.OpenSubKey(regKey);
+            font.name = regKeyFont.GetValue("Nm", "Tahoma").ToString();
+            font.weight = Convert.ToInt16(regKeyFont.GetValue("Wt", 400).ToString());
+            font.italic = Convert.ToInt16(regKeyFont.GetValue("It", 0).ToString()) == 1;
+            regKeyFont.Close();
 
             return font;
         }
@@ -1070,12 +1070,12 @@ namespace ixtaZa
         /// </summary>
         private void setFontSetting(string regKey, tFont font)
         {
-            RegistryKey regKeySYSFNT;
-            regKeySYSFNT = Registry.LocalMachine.OpenSubKey(regKey, true);
-            regKeySYSFNT.SetValue("Nm", font.name);
-            regKeySYSFNT.SetValue("Wt", font.width);
-            regKeySYSFNT.SetValue("It", font.italic ? 1 : 0);
-            regKeySYSFNT.Close();
+            RegistryKey regKeyFont;
+            regKeyFont = Registry.LocalMachine.OpenSubKey(regKey, true);
+            regKeyFont.SetValue("Nm", font.name);
+            regKeyFont.SetValue("Wt", font.weight);
+            regKeyFont.SetValue("It", font.italic ? 1 : 0);
+            regKeyFont.Close();
         }
 
         /// <summary>
@@ -1129,7 +1129,7 @@ namespace ixtaZa
             
             m_pCB_Font.Text = font.name;
             // A weight above 500 counts as bold. Writes use 800 for bold and 400 for regular.
-            m_pCB_BoldFont.Checked = font.width > 500 ? true : false;
+            m_pCB_BoldFont.Checked = font.weight > 500 ? true : false;
             m_pCB_ItalicFont.Checked = font.italic;
             updateExampleText();
         }
