@@ -286,10 +286,7 @@ namespace ixtaZa
 
         private Color colorFromRgb(int rgb)
         {
-            Color c;
-
-            c = Color.FromArgb((byte)rgb, (byte)((UInt16)rgb >> 8), (byte)(rgb >> 16));
-            return c;
+            return Color.FromArgb((byte)rgb, (byte)((UInt16)rgb >> 8), (byte)(rgb >> 16));
         }
 
         private Color invertRandB(Color c)
@@ -316,8 +313,8 @@ namespace ixtaZa
 
             hue -= 256;
 
-            val2 = ((double)val * 1.0) / (double)255;
-            st = (double)hue * (double)1.0 / (double)239;
+            val2 = (double)val / 255;
+            st = (double)hue / 239;
 
             // i selects the sector of the colour wheel. f is the position inside it and drives p
             // (falling) and q (rising).
@@ -577,9 +574,9 @@ namespace ixtaZa
             float r, g, b;
             float min, max, delta;
 
-            r = (float)color.R / 255f;
-            g = (float)color.G / 255f;
-            b = (float)color.B / 255f;
+            r = color.R / 255f;
+            g = color.G / 255f;
+            b = color.B / 255f;
 
             if (r == g && g == b)
             {
@@ -1040,7 +1037,7 @@ namespace ixtaZa
 
             m_pCB_Font.Items.Clear();
             for (int i = 0; i < fc.Families.Length; i++)
-                m_pCB_Font.Items.Add(((FontFamily)fc.Families.GetValue(i)).Name);
+                m_pCB_Font.Items.Add(fc.Families[i].Name);
 
             m_pCB_WhatFont.SelectedIndex = 0;
             m_pTL_Font_Softreset.Text = "Soft reset required!";
@@ -1129,7 +1126,7 @@ namespace ixtaZa
             
             m_pCB_Font.Text = font.name;
             // A weight above 500 counts as bold. Writes use 800 for bold and 400 for regular.
-            m_pCB_BoldFont.Checked = font.weight > 500 ? true : false;
+            m_pCB_BoldFont.Checked = font.weight > 500;
             m_pCB_ItalicFont.Checked = font.italic;
             updateExampleText();
         }
